@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public partial class OpenChest : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+    public void Open(string message)
+    {
+        // The opened form is placed at this chest's position and rotation; message is not used.
+        GameObject engineItemInstance =
+            Instantiate(openedChest, transform.position, transform.rotation);
+        // Only the renderer is hidden, so colliders and scripts stay active.
+        gameObject.GetComponent<Renderer>().enabled = false;
+    }
+}
