@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class OpenChest : MonoBehaviour
 {
+    public GameObject openedChest;
+
     // Start is called before the first frame update
     void Start()
     {
