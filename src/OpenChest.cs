@@ -19,8 +19,7 @@ public partial class OpenChest : MonoBehaviour
     public void Open(string message)
     {
         // The opened form is placed at this chest's position and rotation; message is not used.
-        GameObject engineItemInstance =
-            Instantiate(openedChest, transform.position, transform.rotation);
+        Instantiate(openedChest, transform.position, transform.rotation);
         // Only the renderer is hidden, so colliders and scripts stay active.
         gameObject.GetComponent<Renderer>().enabled = false;
     }
